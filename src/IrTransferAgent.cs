@@ -16,7 +16,7 @@ namespace Agent_based_Model
 	/// </summary>
 	class IrTransferAgent
 	{
-		// for irrigation irTransferAgents
+		// for irrigation transfer agents
 		int i_Located;
 		double i_DepotLatitude;
 		double i_DepotLongitude;
@@ -33,7 +33,7 @@ namespace Agent_based_Model
 		/// </summary>
 		Color i_Color;
 		/// <summary>
-		/// Requested use kept apart from allocated use below; both read 0 until assigned.
+		/// Marginal water demand kept apart from overall water demand below; both read 0 until assigned.
 		/// </summary>
 		double i_Rwateruse;
 		double i_Awateruse;
